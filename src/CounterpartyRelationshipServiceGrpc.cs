@@ -15,6 +15,12 @@ namespace AuthServer.Contracts {
     /// </summary>
     static readonly string __ServiceName = "counterpartyrelationship.CounterpartyRelationshipService";
 
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static byte[] __Helper_SerializeMessage(global::Google.Protobuf.IMessage message)
+    {
+      return global::Google.Protobuf.MessageExtensions.ToByteArray(message);
+    }
+
     /// <summary>
     /// Each marshaller pairs protobuf serialization with the message's static parser; one is kept
     /// per message type and shared by every method that uses that type.

@@ -215,7 +215,7 @@ namespace AuthServer.Contracts {
                 "dXNlcnMve3VzZXJfaWR9L2Fzc2lnbm1lbnRzL3thc3NpZ25tZW50X2lkfS9w",
                 "cmltYXJ5QheqAhRBdXRoU2VydmVyLkNvbnRyYWN0c2IGcHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Google.Api.AnnotationsReflection.Descriptor, global::CommonReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Google.Api.AnnotationsReflection.Descriptor, global::AuthServer.Contracts.CommonReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::AuthServer.Contracts.CreateOrganizationRequest), global::AuthServer.Contracts.CreateOrganizationRequest.Parser, new[]{ "Code", "Name", "Description", "ParentOrganizationId" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::AuthServer.Contracts.GetOrganizationRequest), global::AuthServer.Contracts.GetOrganizationRequest.Parser, new[]{ "OrganizationId" }, null, null, null, null),

@@ -120,7 +120,7 @@ namespace AuthServer.Contracts {
       // an entry without regenerating would attach a message descriptor to the wrong type or fail
       // at startup.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Google.Api.AnnotationsReflection.Descriptor, global::CommonReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Google.Api.AnnotationsReflection.Descriptor, global::AuthServer.Contracts.CommonReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::AuthServer.Contracts.OrganizationRolePermissionDto), global::AuthServer.Contracts.OrganizationRolePermissionDto.Parser, new[]{ "Id", "OrganizationRoleId", "OrganizationRoleName", "PermissionId", "PermissionName", "PermissionCode", "IsGranted", "Notes", "IsActive", "CreateDate", "ModifyDate" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::AuthServer.Contracts.CreateOrganizationRolePermissionRequest), global::AuthServer.Contracts.CreateOrganizationRolePermissionRequest.Parser, new[]{ "OrganizationRoleId", "PermissionId", "IsGranted", "Notes" }, null, null, null, null),

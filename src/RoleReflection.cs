@@ -120,7 +120,7 @@ namespace AuthServer.Contracts {
       // cross-file type references such as the RoleDto and PermissionDto fields through these, so
       // both classes are initialised first.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Google.Api.AnnotationsReflection.Descriptor, global::CommonReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Google.Api.AnnotationsReflection.Descriptor, global::AuthServer.Contracts.CommonReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::AuthServer.Contracts.CreateRoleRequest), global::AuthServer.Contracts.CreateRoleRequest.Parser, new[]{ "Name", "Description", "ServiceId", "OrganizationId" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::AuthServer.Contracts.GetRoleRequest), global::AuthServer.Contracts.GetRoleRequest.Parser, new[]{ "RoleId" }, null, null, null, null),

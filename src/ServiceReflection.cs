@@ -204,7 +204,7 @@ namespace AuthServer.Contracts {
       // swapping them makes FromGeneratedCode fail to resolve types such as the service status and
       // role messages, and the whole type initializer throws.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Google.Api.AnnotationsReflection.Descriptor, global::CommonReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Google.Api.AnnotationsReflection.Descriptor, global::AuthServer.Contracts.CommonReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::AuthServer.Contracts.RegisterServiceRequest), global::AuthServer.Contracts.RegisterServiceRequest.Parser, new[]{ "Code", "Name", "Description" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::AuthServer.Contracts.GetServiceRequest), global::AuthServer.Contracts.GetServiceRequest.Parser, new[]{ "ServiceId" }, null, null, null, null),

@@ -102,7 +102,7 @@ namespace AuthServer.Contracts {
       // annotations first and then common; a missing or reordered entry makes descriptor building
       // fail at type initialization.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Google.Api.AnnotationsReflection.Descriptor, global::CommonReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Google.Api.AnnotationsReflection.Descriptor, global::AuthServer.Contracts.CommonReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::AuthServer.Contracts.SystemRolePermissionDto), global::AuthServer.Contracts.SystemRolePermissionDto.Parser, new[]{ "Id", "SystemRoleId", "SystemRoleName", "PermissionId", "PermissionName", "PermissionCode", "IsGranted", "Notes", "IsActive", "CreateDate", "ModifyDate" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::AuthServer.Contracts.CreateSystemRolePermissionRequest), global::AuthServer.Contracts.CreateSystemRolePermissionRequest.Parser, new[]{ "SystemRoleId", "PermissionId", "IsGranted", "Notes" }, null, null, null, null),

@@ -109,7 +109,7 @@ namespace AuthServer.Contracts {
       // serialized data declares its imports; a mismatch makes FromGeneratedCode throw when the
       // type is first touched.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Google.Api.AnnotationsReflection.Descriptor, global::CommonReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Google.Api.AnnotationsReflection.Descriptor, global::AuthServer.Contracts.CommonReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::AuthServer.Contracts.CreateWorkTeamRequest), global::AuthServer.Contracts.CreateWorkTeamRequest.Parser, new[]{ "Name", "Description", "Code", "ExternalCode", "OrganizationId", "ParentWorkTeamId", "DisplayOrder", "StartDate", "EndDate" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::AuthServer.Contracts.GetWorkTeamRequest), global::AuthServer.Contracts.GetWorkTeamRequest.Parser, new[]{ "WorkTeamId" }, null, null, null, null),
