@@ -147,6 +147,360 @@ namespace AuthServer.Contracts {
       // service before this one would shift the index.
       get { return global::AuthServer.Contracts.CounterpartyrelationshipReflection.Descriptor.Services[0]; }
     }
+
+    /// <summary>Base class for server-side implementations of CounterpartyRelationshipService</summary>
+    [grpc::BindServiceMethod(typeof(CounterpartyRelationshipService), "BindService")]
+    public abstract partial class CounterpartyRelationshipServiceBase
+    {
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::AuthServer.Contracts.CounterpartyRelationshipResponse> CreateCounterpartyRelationship(global::AuthServer.Contracts.CreateCounterpartyRelationshipRequest request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::AuthServer.Contracts.CounterpartyRelationshipResponse> GetCounterpartyRelationship(global::AuthServer.Contracts.GetCounterpartyRelationshipRequest request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::AuthServer.Contracts.CounterpartyRelationshipResponse> UpdateCounterpartyRelationship(global::AuthServer.Contracts.UpdateCounterpartyRelationshipRequest request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::AuthServer.Contracts.DeleteCounterpartyRelationshipResponse> DeleteCounterpartyRelationship(global::AuthServer.Contracts.DeleteCounterpartyRelationshipRequest request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::AuthServer.Contracts.ListCounterpartyRelationshipsResponse> ListCounterpartyRelationships(global::AuthServer.Contracts.ListCounterpartyRelationshipsRequest request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::AuthServer.Contracts.ListCounterpartyRelationshipsResponse> GetByCounterpartyId(global::AuthServer.Contracts.GetByCounterpartyIdRelationshipRequest request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::AuthServer.Contracts.ListCounterpartyRelationshipsResponse> GetActiveRelationships(global::AuthServer.Contracts.GetActiveRelationshipsRequest request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::AuthServer.Contracts.CounterpartyRelationshipResponse> CreateBidirectional(global::AuthServer.Contracts.CreateBidirectionalRelationshipRequest request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::AuthServer.Contracts.CounterpartyRelationshipResponse> TerminateRelationship(global::AuthServer.Contracts.TerminateRelationshipRequest request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+    }
+
+    /// <summary>Client for CounterpartyRelationshipService</summary>
+    public partial class CounterpartyRelationshipServiceClient : grpc::ClientBase<CounterpartyRelationshipServiceClient>
+    {
+      /// <summary>Creates a new client for CounterpartyRelationshipService</summary>
+      /// <param name="channel">The channel to use to make remote calls.</param>
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public CounterpartyRelationshipServiceClient(grpc::ChannelBase channel) : base(channel)
+      {
+      }
+      /// <summary>Creates a new client for CounterpartyRelationshipService that uses a custom <c>CallInvoker</c>.</summary>
+      /// <param name="callInvoker">The callInvoker to use to make remote calls.</param>
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public CounterpartyRelationshipServiceClient(grpc::CallInvoker callInvoker) : base(callInvoker)
+      {
+      }
+      /// <summary>Protected parameterless constructor to allow creation of test doubles.</summary>
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      protected CounterpartyRelationshipServiceClient() : base()
+      {
+      }
+      /// <summary>Protected constructor to allow creation of configured clients.</summary>
+      /// <param name="configuration">The client configuration.</param>
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      protected CounterpartyRelationshipServiceClient(ClientBaseConfiguration configuration) : base(configuration)
+      {
+      }
+
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::AuthServer.Contracts.CounterpartyRelationshipResponse CreateCounterpartyRelationship(global::AuthServer.Contracts.CreateCounterpartyRelationshipRequest request, grpc::Metadata? headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return CreateCounterpartyRelationship(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::AuthServer.Contracts.CounterpartyRelationshipResponse CreateCounterpartyRelationship(global::AuthServer.Contracts.CreateCounterpartyRelationshipRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_CreateCounterpartyRelationship, null, options, request);
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::AuthServer.Contracts.CounterpartyRelationshipResponse> CreateCounterpartyRelationshipAsync(global::AuthServer.Contracts.CreateCounterpartyRelationshipRequest request, grpc::Metadata? headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return CreateCounterpartyRelationshipAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::AuthServer.Contracts.CounterpartyRelationshipResponse> CreateCounterpartyRelationshipAsync(global::AuthServer.Contracts.CreateCounterpartyRelationshipRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_CreateCounterpartyRelationship, null, options, request);
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::AuthServer.Contracts.CounterpartyRelationshipResponse GetCounterpartyRelationship(global::AuthServer.Contracts.GetCounterpartyRelationshipRequest request, grpc::Metadata? headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetCounterpartyRelationship(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::AuthServer.Contracts.CounterpartyRelationshipResponse GetCounterpartyRelationship(global::AuthServer.Contracts.GetCounterpartyRelationshipRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetCounterpartyRelationship, null, options, request);
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::AuthServer.Contracts.CounterpartyRelationshipResponse> GetCounterpartyRelationshipAsync(global::AuthServer.Contracts.GetCounterpartyRelationshipRequest request, grpc::Metadata? headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetCounterpartyRelationshipAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::AuthServer.Contracts.CounterpartyRelationshipResponse> GetCounterpartyRelationshipAsync(global::AuthServer.Contracts.GetCounterpartyRelationshipRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetCounterpartyRelationship, null, options, request);
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::AuthServer.Contracts.CounterpartyRelationshipResponse UpdateCounterpartyRelationship(global::AuthServer.Contracts.UpdateCounterpartyRelationshipRequest request, grpc::Metadata? headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdateCounterpartyRelationship(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::AuthServer.Contracts.CounterpartyRelationshipResponse UpdateCounterpartyRelationship(global::AuthServer.Contracts.UpdateCounterpartyRelationshipRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_UpdateCounterpartyRelationship, null, options, request);
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::AuthServer.Contracts.CounterpartyRelationshipResponse> UpdateCounterpartyRelationshipAsync(global::AuthServer.Contracts.UpdateCounterpartyRelationshipRequest request, grpc::Metadata? headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return UpdateCounterpartyRelationshipAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::AuthServer.Contracts.CounterpartyRelationshipResponse> UpdateCounterpartyRelationshipAsync(global::AuthServer.Contracts.UpdateCounterpartyRelationshipRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_UpdateCounterpartyRelationship, null, options, request);
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::AuthServer.Contracts.DeleteCounterpartyRelationshipResponse DeleteCounterpartyRelationship(global::AuthServer.Contracts.DeleteCounterpartyRelationshipRequest request, grpc::Metadata? headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return DeleteCounterpartyRelationship(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::AuthServer.Contracts.DeleteCounterpartyRelationshipResponse DeleteCounterpartyRelationship(global::AuthServer.Contracts.DeleteCounterpartyRelationshipRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_DeleteCounterpartyRelationship, null, options, request);
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::AuthServer.Contracts.DeleteCounterpartyRelationshipResponse> DeleteCounterpartyRelationshipAsync(global::AuthServer.Contracts.DeleteCounterpartyRelationshipRequest request, grpc::Metadata? headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return DeleteCounterpartyRelationshipAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::AuthServer.Contracts.DeleteCounterpartyRelationshipResponse> DeleteCounterpartyRelationshipAsync(global::AuthServer.Contracts.DeleteCounterpartyRelationshipRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_DeleteCounterpartyRelationship, null, options, request);
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::AuthServer.Contracts.ListCounterpartyRelationshipsResponse ListCounterpartyRelationships(global::AuthServer.Contracts.ListCounterpartyRelationshipsRequest request, grpc::Metadata? headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ListCounterpartyRelationships(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::AuthServer.Contracts.ListCounterpartyRelationshipsResponse ListCounterpartyRelationships(global::AuthServer.Contracts.ListCounterpartyRelationshipsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ListCounterpartyRelationships, null, options, request);
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::AuthServer.Contracts.ListCounterpartyRelationshipsResponse> ListCounterpartyRelationshipsAsync(global::AuthServer.Contracts.ListCounterpartyRelationshipsRequest request, grpc::Metadata? headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ListCounterpartyRelationshipsAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::AuthServer.Contracts.ListCounterpartyRelationshipsResponse> ListCounterpartyRelationshipsAsync(global::AuthServer.Contracts.ListCounterpartyRelationshipsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ListCounterpartyRelationships, null, options, request);
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::AuthServer.Contracts.ListCounterpartyRelationshipsResponse GetByCounterpartyId(global::AuthServer.Contracts.GetByCounterpartyIdRelationshipRequest request, grpc::Metadata? headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetByCounterpartyId(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::AuthServer.Contracts.ListCounterpartyRelationshipsResponse GetByCounterpartyId(global::AuthServer.Contracts.GetByCounterpartyIdRelationshipRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetByCounterpartyId, null, options, request);
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::AuthServer.Contracts.ListCounterpartyRelationshipsResponse> GetByCounterpartyIdAsync(global::AuthServer.Contracts.GetByCounterpartyIdRelationshipRequest request, grpc::Metadata? headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetByCounterpartyIdAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::AuthServer.Contracts.ListCounterpartyRelationshipsResponse> GetByCounterpartyIdAsync(global::AuthServer.Contracts.GetByCounterpartyIdRelationshipRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetByCounterpartyId, null, options, request);
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::AuthServer.Contracts.ListCounterpartyRelationshipsResponse GetActiveRelationships(global::AuthServer.Contracts.GetActiveRelationshipsRequest request, grpc::Metadata? headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetActiveRelationships(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::AuthServer.Contracts.ListCounterpartyRelationshipsResponse GetActiveRelationships(global::AuthServer.Contracts.GetActiveRelationshipsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetActiveRelationships, null, options, request);
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::AuthServer.Contracts.ListCounterpartyRelationshipsResponse> GetActiveRelationshipsAsync(global::AuthServer.Contracts.GetActiveRelationshipsRequest request, grpc::Metadata? headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetActiveRelationshipsAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::AuthServer.Contracts.ListCounterpartyRelationshipsResponse> GetActiveRelationshipsAsync(global::AuthServer.Contracts.GetActiveRelationshipsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetActiveRelationships, null, options, request);
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::AuthServer.Contracts.CounterpartyRelationshipResponse CreateBidirectional(global::AuthServer.Contracts.CreateBidirectionalRelationshipRequest request, grpc::Metadata? headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return CreateBidirectional(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::AuthServer.Contracts.CounterpartyRelationshipResponse CreateBidirectional(global::AuthServer.Contracts.CreateBidirectionalRelationshipRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_CreateBidirectional, null, options, request);
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::AuthServer.Contracts.CounterpartyRelationshipResponse> CreateBidirectionalAsync(global::AuthServer.Contracts.CreateBidirectionalRelationshipRequest request, grpc::Metadata? headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return CreateBidirectionalAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::AuthServer.Contracts.CounterpartyRelationshipResponse> CreateBidirectionalAsync(global::AuthServer.Contracts.CreateBidirectionalRelationshipRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_CreateBidirectional, null, options, request);
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::AuthServer.Contracts.CounterpartyRelationshipResponse TerminateRelationship(global::AuthServer.Contracts.TerminateRelationshipRequest request, grpc::Metadata? headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return TerminateRelationship(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::AuthServer.Contracts.CounterpartyRelationshipResponse TerminateRelationship(global::AuthServer.Contracts.TerminateRelationshipRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_TerminateRelationship, null, options, request);
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::AuthServer.Contracts.CounterpartyRelationshipResponse> TerminateRelationshipAsync(global::AuthServer.Contracts.TerminateRelationshipRequest request, grpc::Metadata? headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return TerminateRelationshipAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::AuthServer.Contracts.CounterpartyRelationshipResponse> TerminateRelationshipAsync(global::AuthServer.Contracts.TerminateRelationshipRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_TerminateRelationship, null, options, request);
+      }
+      /// <summary>Creates a new instance of client from given <c>ClientBaseConfiguration</c>.</summary>
+      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      protected override CounterpartyRelationshipServiceClient NewInstance(ClientBaseConfiguration configuration)
+      {
+        return new CounterpartyRelationshipServiceClient(configuration);
+      }
+    }
+
+    /// <summary>Creates service definition that can be registered with a server</summary>
+    /// <param name="serviceImpl">An object implementing the server-side handling logic.</param>
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    public static grpc::ServerServiceDefinition BindService(CounterpartyRelationshipServiceBase serviceImpl)
+    {
+      return grpc::ServerServiceDefinition.CreateBuilder()
+          .AddMethod(__Method_CreateCounterpartyRelationship, serviceImpl.CreateCounterpartyRelationship)
+          .AddMethod(__Method_GetCounterpartyRelationship, serviceImpl.GetCounterpartyRelationship)
+          .AddMethod(__Method_UpdateCounterpartyRelationship, serviceImpl.UpdateCounterpartyRelationship)
+          .AddMethod(__Method_DeleteCounterpartyRelationship, serviceImpl.DeleteCounterpartyRelationship)
+          .AddMethod(__Method_ListCounterpartyRelationships, serviceImpl.ListCounterpartyRelationships)
+          .AddMethod(__Method_GetByCounterpartyId, serviceImpl.GetByCounterpartyId)
+          .AddMethod(__Method_GetActiveRelationships, serviceImpl.GetActiveRelationships)
+          .AddMethod(__Method_CreateBidirectional, serviceImpl.CreateBidirectional)
+          .AddMethod(__Method_TerminateRelationship, serviceImpl.TerminateRelationship).Build();
+    }
+
+    /// <summary>Register service method with a service binder with or without implementation. Useful when customizing the service binding logic.
+    /// Note: this method is part of an experimental API that can change or be removed without any prior notice.</summary>
+    /// <param name="serviceBinder">Service methods will be bound by calling <c>AddMethod</c> on this object.</param>
+    /// <param name="serviceImpl">An object implementing the server-side handling logic.</param>
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA1506:Avoid excessive class coupling", Justification = "Generated code.")]
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    public static void BindService(grpc::ServiceBinderBase serviceBinder, CounterpartyRelationshipServiceBase? serviceImpl)
+    {
+      serviceBinder.AddMethod(__Method_CreateCounterpartyRelationship, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::AuthServer.Contracts.CreateCounterpartyRelationshipRequest, global::AuthServer.Contracts.CounterpartyRelationshipResponse>(serviceImpl.CreateCounterpartyRelationship));
+      serviceBinder.AddMethod(__Method_GetCounterpartyRelationship, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::AuthServer.Contracts.GetCounterpartyRelationshipRequest, global::AuthServer.Contracts.CounterpartyRelationshipResponse>(serviceImpl.GetCounterpartyRelationship));
+      serviceBinder.AddMethod(__Method_UpdateCounterpartyRelationship, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::AuthServer.Contracts.UpdateCounterpartyRelationshipRequest, global::AuthServer.Contracts.CounterpartyRelationshipResponse>(serviceImpl.UpdateCounterpartyRelationship));
+      serviceBinder.AddMethod(__Method_DeleteCounterpartyRelationship, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::AuthServer.Contracts.DeleteCounterpartyRelationshipRequest, global::AuthServer.Contracts.DeleteCounterpartyRelationshipResponse>(serviceImpl.DeleteCounterpartyRelationship));
+      serviceBinder.AddMethod(__Method_ListCounterpartyRelationships, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::AuthServer.Contracts.ListCounterpartyRelationshipsRequest, global::AuthServer.Contracts.ListCounterpartyRelationshipsResponse>(serviceImpl.ListCounterpartyRelationships));
+      serviceBinder.AddMethod(__Method_GetByCounterpartyId, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::AuthServer.Contracts.GetByCounterpartyIdRelationshipRequest, global::AuthServer.Contracts.ListCounterpartyRelationshipsResponse>(serviceImpl.GetByCounterpartyId));
+      serviceBinder.AddMethod(__Method_GetActiveRelationships, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::AuthServer.Contracts.GetActiveRelationshipsRequest, global::AuthServer.Contracts.ListCounterpartyRelationshipsResponse>(serviceImpl.GetActiveRelationships));
+      serviceBinder.AddMethod(__Method_CreateBidirectional, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::AuthServer.Contracts.CreateBidirectionalRelationshipRequest, global::AuthServer.Contracts.CounterpartyRelationshipResponse>(serviceImpl.CreateBidirectional));
+      serviceBinder.AddMethod(__Method_TerminateRelationship, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::AuthServer.Contracts.TerminateRelationshipRequest, global::AuthServer.Contracts.CounterpartyRelationshipResponse>(serviceImpl.TerminateRelationship));
+    }
+
   }
 }
 #endregion

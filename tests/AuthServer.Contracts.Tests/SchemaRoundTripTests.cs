@@ -6,78 +6,79 @@ using Google.Protobuf;
 using Google.Protobuf.Reflection;
 using Xunit;
 
-namespace AuthServer.Contracts.Tests;
+namespace AuthServer.Contracts.Tests {
 
-public class SchemaRoundTripTests
-{
+  public class SchemaRoundTripTests
+  {
     static FileDescriptor[] AllSchemas() =>
-        typeof(CommonReflection).Assembly.GetTypes()
-            .Where(t => t.IsAbstract && t.IsSealed && t.Name.EndsWith("Reflection"))
-            .Select(t => t.GetProperty("Descriptor")?.GetValue(null))
-            .OfType<FileDescriptor>()
-            .ToArray();
+      typeof(CommonReflection).Assembly.GetTypes()
+        .Where(t => t.IsAbstract && t.IsSealed && t.Name.EndsWith("Reflection"))
+        .Select(t => t.GetProperty("Descriptor")?.GetValue(null))
+        .OfType<FileDescriptor>()
+        .ToArray();
 
     // Sets every field of a message: scalars to non-default values, two elements in each repeated
     // field, two entries in each map, and nested messages filled the same way.
     static IMessage Filled(MessageDescriptor descriptor, int depth = 0)
     {
-        var message = descriptor.Parser.ParseFrom(ByteString.Empty);
-        foreach (var field in descriptor.Fields.InFieldNumberOrder())
+      var message = descriptor.Parser.ParseFrom(ByteString.Empty);
+      foreach (var field in descriptor.Fields.InFieldNumberOrder())
+      {
+        if (field.IsMap)
         {
-            if (field.IsMap)
-            {
-                var map = (IDictionary)field.Accessor.GetValue(message);
-                var key = field.MessageType.FindFieldByNumber(1);
-                var value = field.MessageType.FindFieldByNumber(2);
-                map[Value(key, depth, 1)] = Value(value, depth, 1);
-                map[Value(key, depth, 2)] = Value(value, depth, 2);
-            }
-            else if (field.IsRepeated)
-            {
-                var list = (IList)field.Accessor.GetValue(message);
-                list.Add(Value(field, depth, 1));
-                list.Add(Value(field, depth, 2));
-            }
-            else
-            {
-                field.Accessor.SetValue(message, Value(field, depth, 1));
-            }
+          var map = (IDictionary)field.Accessor.GetValue(message);
+          var key = field.MessageType.FindFieldByNumber(1);
+          var value = field.MessageType.FindFieldByNumber(2);
+          map[Value(key, depth, 1)] = Value(value, depth, 1);
+          map[Value(key, depth, 2)] = Value(value, depth, 2);
         }
-        return message;
+        else if (field.IsRepeated)
+        {
+          var list = (IList)field.Accessor.GetValue(message);
+          list.Add(Value(field, depth, 1));
+          list.Add(Value(field, depth, 2));
+        }
+        else
+        {
+          field.Accessor.SetValue(message, Value(field, depth, 1));
+        }
+      }
+      return message;
     }
 
     static object Value(FieldDescriptor field, int depth, int n) => field.FieldType switch
     {
-        FieldType.String => $"{field.Name}-{n}",
-        FieldType.Int32 => -field.FieldNumber * n,
-        FieldType.Int64 => (1L << 40) + field.FieldNumber * n,
-        FieldType.Bool => n == 1,
-        FieldType.Double => field.FieldNumber + n / 4.0,
-        FieldType.Enum => field.EnumType.Values.Last().Number,
-        FieldType.Message => Filled(field.MessageType, depth + 1),
-        _ => throw new NotSupportedException(field.FieldType.ToString()),
+      FieldType.String => $"{field.Name}-{n}",
+      FieldType.Int32 => -field.FieldNumber * n,
+      FieldType.Int64 => (1L << 40) + field.FieldNumber * n,
+      FieldType.Bool => n == 1,
+      FieldType.Double => field.FieldNumber + n / 4.0,
+      FieldType.Enum => field.EnumType.Values.Last().Number,
+      FieldType.Message => Filled(field.MessageType, depth + 1),
+      _ => throw new NotSupportedException(field.FieldType.ToString()),
     };
 
     [Fact]
     public void EveryMessageOfEverySchemaRoundTripsThroughBinaryAndJson()
     {
-        var schemas = AllSchemas();
-        Assert.Equal(31, schemas.Length);
-        var messages = schemas.SelectMany(f => f.MessageTypes).ToList();
-        Assert.Equal(570, messages.Count);
-        Assert.All(schemas.SelectMany(f => f.EnumTypes), e => Assert.NotNull(e.ClrType));
-        foreach (var descriptor in messages)
-        {
-            var message = Filled(descriptor);
-            Assert.Same(descriptor, message.Descriptor);
-            Assert.True(descriptor.Fields.InDeclarationOrder().Count == 0 || message.CalculateSize() > 0, descriptor.FullName);
+      var schemas = AllSchemas();
+      Assert.Equal(31, schemas.Length);
+      var messages = schemas.SelectMany(f => f.MessageTypes).ToList();
+      Assert.Equal(570, messages.Count);
+      Assert.All(schemas.SelectMany(f => f.EnumTypes), e => Assert.NotNull(e.ClrType));
+      foreach (var descriptor in messages)
+      {
+        var message = Filled(descriptor);
+        Assert.Same(descriptor, message.Descriptor);
+        Assert.True(descriptor.Fields.InDeclarationOrder().Count == 0 || message.CalculateSize() > 0, descriptor.FullName);
 
-            var fromBinary = descriptor.Parser.ParseFrom(message.ToByteArray());
-            Assert.Equal(message, fromBinary);
+        var fromBinary = descriptor.Parser.ParseFrom(message.ToByteArray());
+        Assert.Equal(message, fromBinary);
 
-            var json = JsonFormatter.Default.Format(message);
-            var fromJson = JsonParser.Default.Parse(json, descriptor);
-            Assert.Equal(message, fromJson);
-        }
+        var json = JsonFormatter.Default.Format(message);
+        var fromJson = JsonParser.Default.Parse(json, descriptor);
+        Assert.Equal(message, fromJson);
+      }
     }
+  }
 }
