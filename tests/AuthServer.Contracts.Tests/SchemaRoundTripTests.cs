@@ -19,7 +19,7 @@ namespace AuthServer.Contracts.Tests {
 
     // Sets every field of a message: scalars to non-default values, two elements in each repeated
     // field, two entries in each map, and nested messages filled the same way.
-    static IMessage Filled(MessageDescriptor descriptor, int depth = 0)
+    static IMessage Filled(MessageDescriptor descriptor)
     {
       var message = descriptor.Parser.ParseFrom(ByteString.Empty);
       foreach (var field in descriptor.Fields.InFieldNumberOrder())
@@ -29,24 +29,24 @@ namespace AuthServer.Contracts.Tests {
           var map = (IDictionary)field.Accessor.GetValue(message);
           var key = field.MessageType.FindFieldByNumber(1);
           var value = field.MessageType.FindFieldByNumber(2);
-          map[Value(key, depth, 1)] = Value(value, depth, 1);
-          map[Value(key, depth, 2)] = Value(value, depth, 2);
+          map[Value(key, 1)] = Value(value, 1);
+          map[Value(key, 2)] = Value(value, 2);
         }
         else if (field.IsRepeated)
         {
           var list = (IList)field.Accessor.GetValue(message);
-          list.Add(Value(field, depth, 1));
-          list.Add(Value(field, depth, 2));
+          list.Add(Value(field, 1));
+          list.Add(Value(field, 2));
         }
         else
         {
-          field.Accessor.SetValue(message, Value(field, depth, 1));
+          field.Accessor.SetValue(message, Value(field, 1));
         }
       }
       return message;
     }
 
-    static object Value(FieldDescriptor field, int depth, int n) => field.FieldType switch
+    static object Value(FieldDescriptor field, int n) => field.FieldType switch
     {
       FieldType.String => $"{field.Name}-{n}",
       FieldType.Int32 => -field.FieldNumber * n,
@@ -54,7 +54,7 @@ namespace AuthServer.Contracts.Tests {
       FieldType.Bool => n == 1,
       FieldType.Double => field.FieldNumber + n / 4.0,
       FieldType.Enum => field.EnumType.Values.Last().Number,
-      FieldType.Message => Filled(field.MessageType, depth + 1),
+      FieldType.Message => Filled(field.MessageType),
       _ => throw new NotSupportedException(field.FieldType.ToString()),
     };
 
