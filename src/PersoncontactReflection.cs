@@ -1,13 +1,3 @@
-using AuthServer.Contracts;
-using Google.Api;
-using Google.Protobuf;
-using Google.Protobuf.Collections;
-using Google.Protobuf.Reflection;
-using Grpc.Core;
-using Grpc.Core.Interceptors;
-using System;
-using System.Diagnostics.CodeAnalysis;
-using System.Linq;
 using pbr = global::Google.Protobuf.Reflection;
 
 namespace AuthServer.Contracts {
